@@ -3,6 +3,7 @@ namespace EletroCalc
     using System;
     using System.ComponentModel;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
 
     public partial class Unit_sensorIcc : Form
@@ -104,6 +105,48 @@ namespace EletroCalc
             }
         }
         
+        /// <summary>
+        /// Sizes the loop from the form's fields, read and shown in pt-BR form as the defaults and
+        /// the combo items are written. Nothing is done while a combo has no selection (during
+        /// Load); a field that is not a number blanks the results.
+        /// </summary>
+        private void button1_Click(object sender, EventArgs e)
+        {
+            if (comboBox2.SelectedIndex < 0 || comboBox3.SelectedIndex < 0 || comboBox4.SelectedIndex < 0)
+            {
+                return;
+            }
+            CultureInfo ptBR = CultureInfo.GetCultureInfo("pt-BR");
+            double i, zMax, l, ri, re = 0;
+            if (!double.TryParse(textBox7.Text, NumberStyles.Float, ptBR, out i)
+                || !double.TryParse(textBox1.Text, NumberStyles.Float, ptBR, out zMax)
+                || !double.TryParse(textBox4.Text, NumberStyles.Float, ptBR, out l)
+                || !double.TryParse(textBox5.Text, NumberStyles.Float, ptBR, out ri)
+                || (checkBox1.Checked && !double.TryParse(textBox2.Text, NumberStyles.Float, ptBR, out re)))
+            {
+                ClearResults();
+                return;
+            }
+            string secao = comboBox4.Text.Split('(')[1].Split(' ')[0];
+            double r = (comboBox2.SelectedIndex == 0 ? 0.0172 : 0.0282) / double.Parse(secao, ptBR);
+            int n = int.Parse(comboBox3.Text.Split(' ')[0]);
+            double rEntrada = checkBox1.Checked ? ri * re / (ri + re) : ri;
+            double v = i / 1000 * rEntrada;
+            double range = 0.020 * rEntrada;
+            double total = 2 * l * r + rEntrada;
+
+            label25.Text = r.ToString("0.0000", ptBR);
+            label55.Text = v.ToString("0.00", ptBR);
+            label54.Text = (v / ri * 1000).ToString("0.00", ptBR);
+            label10.Text = range.ToString("0.00", ptBR);
+            label51.Text = ((long)(v / range * (Math.Pow(2, n) - 1))).ToString(ptBR);
+            label16.Text = (v * v / ri).ToString("0.0000", ptBR);
+            label7.Text = checkBox1.Checked ? (v * v / re).ToString("0.0000", ptBR) : "";
+            label14.Text = total.ToString("0.00", ptBR);
+            label31.Visible = v > range;
+            label6.Visible = total > zMax;
+        }
+
         private void Unit_sensorIcc_Load(object sender, EventArgs e)
         {
             // These strings must match the combo items exactly, because the combos are drop-down
@@ -113,6 +156,11 @@ namespace EletroCalc
             comboBox2.Text = "Cobre";
             // The result fields are blanked after the selections, so values computed during load
             // are not shown.
+            ClearResults();
+        }
+
+        private void ClearResults()
+        {
             label55.Text = "";
             label54.Text = "";
             label51.Text = "";
