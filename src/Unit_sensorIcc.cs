@@ -95,11 +95,11 @@ namespace EletroCalc
         /// </summary>
         private void textBox7_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 button1_Click(this, null);
             }
-            if (e.KeyChar == (char)27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 Close();
             }
