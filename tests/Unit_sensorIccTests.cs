@@ -107,9 +107,9 @@ namespace EletroCalc.Tests
         public void EnterRecalculatesAndEscCloses()
         {
             Find<TextBox>("textBox4").Text = "100";
-            Press("textBox4", (char)13);
+            Press("textBox4", (char)Keys.Enter);
             Assert.AreEqual("516,38", Text("label14"));
-            Press("textBox4", (char)27);
+            Press("textBox4", (char)Keys.Escape);
             Assert.IsFalse(form.Visible);
         }
 
